@@ -148,7 +148,7 @@ namespace Kanji_Search_v2
                         arr_me = s_me.Split(',');
                         s_me = arr_me[0] + "..."; 
                     }
-                    if (s_me.Length == 9) { s_me = s_me + "..."; }
+                    else if (s_me.Length == 9) { s_me = s_me + "..."; }
 				}
 				else
 				{
