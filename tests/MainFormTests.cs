@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Kanji_Search_v2;
 using Xunit;
 
 namespace Kanji_Search_v2.Tests
