@@ -787,9 +787,12 @@ namespace Kanji_Search_v2
 							break;
 					}
 															
-					// if nothing is entered in textbox then show all...
+					// if nothing is entered in textbox then show all, in place of any matches
+					// a case above already added...
 					if ((textBox1.Text == "") || textBox1.Text == " ")
 					{
+						Temp_arr.Clear();
+						listBox1.Items.Clear();
 						int count = 0;
 								if(Lib_All.Checked || Lib_Kanji.Checked)
 								{

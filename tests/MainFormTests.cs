@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -95,6 +96,21 @@ namespace Kanji_Search_v2.Tests
 		{
 			Assert.Equal(new[] { "木  (tree...)", "水  (water)", "日  (day...)", "月  (month...)", "火  (fire)" }, Search(2, "4"));
 			Assert.Equal("Total items in listbox : 5", Get<Label>("toolStripStatusLabel2").Text);
+
+			// A kanji with no strokes matches the emptied box; show all must still list it once.
+			string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+			File.WriteAllText(Path.Combine(folder, "lib.xml"), File.ReadAllText("lib.xml").Replace("<Strokes>1</Strokes>", "<Strokes></Strokes>"));
+			string start = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = folder;
+			form.Dispose();
+			form = new Main_form();
+			form.Show();
+			Environment.CurrentDirectory = start;
+			Search(2, "4");
+			string[] lines = Search(2, "");
+			Assert.Equal(171, lines.Length);
+			Assert.Equal(new[] { "一  (one)", "二  (two)" }, lines.Take(2));
+			Directory.Delete(folder, true);
 		}
 
 		[Fact]
