@@ -289,6 +289,7 @@ namespace Kanji_Search_v2
 						// from being fetched.
 						xmlReader.XmlResolver = null;
 						xmldoc.Load(xmlReader);
+						xmlReader.Close();
 						man = 0;
 					}
 					catch (System.IO.FileNotFoundException)
