@@ -959,7 +959,7 @@ namespace Kanji_Search_v2
 			comboBox1.SelectedIndex = 0;
 
 			kanjiload(0);
-			Search_pictureBox.Image =(Image) Properties.Resources.search_HOVER;
+			Search_pictureBox.Image =Properties.Resources.search_HOVER;
 			
 		}
 
@@ -1106,11 +1106,11 @@ namespace Kanji_Search_v2
 		{
 			if (select_buttom == 1)
 			{
-				Search_pictureBox.Image = (Image) Properties.Resources.search_HOVER;
+				Search_pictureBox.Image = Properties.Resources.search_HOVER;
 			}
 			else
 			{
-				Search_pictureBox.Image = (Image) Properties.Resources.search_HOVER;
+				Search_pictureBox.Image = Properties.Resources.search_HOVER;
 			}
 		}
 
@@ -1118,11 +1118,11 @@ namespace Kanji_Search_v2
 		{
 			if (select_buttom == 1)
 			{
-				Search_pictureBox.Image = (Image) Properties.Resources.search_HOVER;
+				Search_pictureBox.Image = Properties.Resources.search_HOVER;
 			}
 			else
 			{
-				Search_pictureBox.Image =(Image)Properties.Resources.search_OFF;
+				Search_pictureBox.Image =Properties.Resources.search_OFF;
 			}
 		
 
@@ -1134,9 +1134,9 @@ namespace Kanji_Search_v2
 			Main_panel.Visible=true;
 			about_panel1.Visible=false;
 
-			Search_pictureBox.Image=(Image) Properties.Resources.search_HOVER;
-			Convert_pictureBox.Image=(Image) Properties.Resources.conver_OFF;
-			About_pictureBox.Image=(Image) Properties.Resources.About_OFF;
+			Search_pictureBox.Image=Properties.Resources.search_HOVER;
+			Convert_pictureBox.Image=Properties.Resources.conver_OFF;
+			About_pictureBox.Image=Properties.Resources.About_OFF;
 			select_buttom=1;
 		}
 
@@ -1144,11 +1144,11 @@ namespace Kanji_Search_v2
 		{
 			if (select_buttom == 2)
 			{
-				Convert_pictureBox.Image = (Image) Properties.Resources.conver_HOVER;
+				Convert_pictureBox.Image = Properties.Resources.conver_HOVER;
 			}
 			else
 			{
-				Convert_pictureBox.Image = (Image) Properties.Resources.conver_HOVER;
+				Convert_pictureBox.Image = Properties.Resources.conver_HOVER;
 			}
 		}
 
@@ -1156,11 +1156,11 @@ namespace Kanji_Search_v2
 		{
 			if (select_buttom == 2)
 			{
-				Convert_pictureBox.Image = (Image) Properties.Resources.conver_HOVER;
+				Convert_pictureBox.Image = Properties.Resources.conver_HOVER;
 			}
 			else
 			{
-				Convert_pictureBox.Image = (Image) Properties.Resources.conver_OFF;
+				Convert_pictureBox.Image = Properties.Resources.conver_OFF;
 			}
 		}
 
@@ -1170,9 +1170,9 @@ namespace Kanji_Search_v2
 			Main_panel.Visible=false;
 			about_panel1.Visible=false;
 
-			Search_pictureBox.Image=(Image)Properties.Resources.search_OFF;
-			Convert_pictureBox.Image=(Image)Properties.Resources.conver_HOVER;
-			About_pictureBox.Image=(Image)Properties.Resources.About_OFF;
+			Search_pictureBox.Image=Properties.Resources.search_OFF;
+			Convert_pictureBox.Image=Properties.Resources.conver_HOVER;
+			About_pictureBox.Image=Properties.Resources.About_OFF;
 			select_buttom=2;
 		}
 
@@ -1184,7 +1184,7 @@ namespace Kanji_Search_v2
 			}
 			else
 			{
-				About_pictureBox.Image = (Image) Properties.Resources.About_HOVER;
+				About_pictureBox.Image = Properties.Resources.About_HOVER;
 			}
 		}
 
@@ -1192,11 +1192,11 @@ namespace Kanji_Search_v2
 		{
 			if (select_buttom == 3)
 			{
-				About_pictureBox.Image = (Image) Properties.Resources.About_HOVER;
+				About_pictureBox.Image = Properties.Resources.About_HOVER;
 			}
 			else
 			{
-				About_pictureBox.Image = (Image) Properties.Resources.About_OFF;
+				About_pictureBox.Image = Properties.Resources.About_OFF;
 			}
 		}
 
@@ -1207,9 +1207,9 @@ namespace Kanji_Search_v2
 			Main_panel.Visible=false;
 			about_panel1.Visible=true;
 
-			Search_pictureBox.Image=(Image)Properties.Resources.search_OFF;
-			Convert_pictureBox.Image=(Image)Properties.Resources.conver_OFF;
-			About_pictureBox.Image=(Image)Properties.Resources.About_HOVER;
+			Search_pictureBox.Image=Properties.Resources.search_OFF;
+			Convert_pictureBox.Image=Properties.Resources.conver_OFF;
+			About_pictureBox.Image=Properties.Resources.About_HOVER;
 			select_buttom=3;
 
 			// The database text is refreshed on each click, so edits to lib.xml show without a
