@@ -132,17 +132,14 @@ namespace Kanji_Search_v2
 		/// </summary>
 		public string load_listbox_info()
 		{
-			int i = 0;
 			String s_me="";
 		    String[] arr_me=null;
 
-			KanjiEntry zibi;
 			foreach (KanjiEntry z in Temp_arr)
 			{
-				zibi = (KanjiEntry)Temp_arr[i];
-				if (zibi.Meaning.Length > 9)
+				if (z.Meaning.Length > 9)
 				{
-                    s_me = zibi.Meaning.Remove(9, zibi.Meaning.Length - 9);
+                    s_me = z.Meaning.Remove(9, z.Meaning.Length - 9);
                     if (s_me.Contains(","))
                     {
                         arr_me = s_me.Split(',');
@@ -152,10 +149,9 @@ namespace Kanji_Search_v2
 				}
 				else
 				{
-                    s_me=zibi.Meaning;
+                    s_me=z.Meaning;
 				}
-				listBox1.Items.Add(zibi.Char2 + "  (" + s_me + ")");
-				i++;
+				listBox1.Items.Add(z.Char2 + "  (" + s_me + ")");
 
 			}
 
@@ -196,13 +192,9 @@ namespace Kanji_Search_v2
 					// same sounds in the same order.
 					foreach (KanjiEntry x in List_arr_katakana)
 					{
-						KanjiEntry zibi = (KanjiEntry)x;
-						KanjiEntry zibi2 = (KanjiEntry)List_arr_katakana[countx];
-						if (zibi2.Char1 == keycode.ToString())
+						if (x.Char1 == keycode.ToString())
 						{
-                            KanjiEntry zibi3 = new KanjiEntry();
-							zibi3.Meaning = Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;
-							found = found + zibi3.Meaning;		
+							found = found + Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;		
 					
 							FOUND = true;
 							break;
@@ -222,13 +214,9 @@ namespace Kanji_Search_v2
 					
 						foreach (KanjiEntry x in List_arr_hiragana)
 						{
-							KanjiEntry zibi = (KanjiEntry)x;
-							KanjiEntry zibi2 = (KanjiEntry)List_arr_hiragana[countx];
-							if (zibi2.Char1 == keycode.ToString())
+							if (x.Char1 == keycode.ToString())
 							{
-								KanjiEntry zibi3 = new KanjiEntry();
-								zibi3.Meaning = Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;
-								found = found + zibi3.Meaning;								
+								found = found + Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;								
 						
 								FOUND = true;
 								break;
@@ -432,7 +420,6 @@ namespace Kanji_Search_v2
 					Temp_arr.Clear();
 					listBox1.Items.Clear();
 					KanjiEntry x;
-					KanjiEntry y;
 
 					int selectx = comboBox1.SelectedIndex; // <-- main combo.
 
@@ -461,16 +448,13 @@ namespace Kanji_Search_v2
 								}
 								if(cx_ok)
 								{
-									 cx = Convert.ToChar(textBox1.Text);
 								int keycode = Convert.ToInt32(cx);
 								if(Lib_All.Checked || Lib_Kanji.Checked)
 								{
 								int count = 0;
 								foreach (KanjiEntry l in List_arr)
 								{
-									x = (KanjiEntry)List_arr[count];
-									y = (KanjiEntry)List_arr[count];
-									if (y.Char1 == keycode.ToString())
+									if (l.Char1 == keycode.ToString())
 									{
 										KanjiEntry temp_x = new KanjiEntry();
 
@@ -499,9 +483,7 @@ namespace Kanji_Search_v2
 							    int count2=0;
 								foreach (KanjiEntry l in List_arr_katakana)
 								{
-									x = (KanjiEntry)List_arr_katakana[count2];
-									y = (KanjiEntry)List_arr_katakana[count2];
-									if ((y.Char1 == keycode.ToString()))
+									if ((l.Char1 == keycode.ToString()))
 									{
 										KanjiEntry temp_x = new KanjiEntry();
 										temp_x.Char1 = Char_items_katakana[count2].SelectSingleNode("Char").InnerText;
@@ -527,10 +509,8 @@ namespace Kanji_Search_v2
 								int count3=0;
 								foreach (KanjiEntry l in List_arr_hiragana)
 								{
-									x = (KanjiEntry)List_arr_hiragana[count3];
-									y = (KanjiEntry)List_arr_hiragana[count3];
 
-									if ((y.Char1 == keycode.ToString()))
+									if ((l.Char1 == keycode.ToString()))
 									{
 		
 										KanjiEntry temp_x = new KanjiEntry();
@@ -577,16 +557,12 @@ namespace Kanji_Search_v2
 								int count = 0;
 								foreach (KanjiEntry l in List_arr)
 								{
-									x = (KanjiEntry)List_arr[count];
-									y = (KanjiEntry)List_arr[count];
-									z = y.Meaning.ToLower();
+									z = l.Meaning.ToLower();
 									string[] result;
 									result = z.Split(charSeparators);
 
 									foreach (string r in result)
 									{
-										string ztring = r;
-
 										if (z.Contains(charsearch))
 										{
 											KanjiEntry temp_x = new KanjiEntry();
@@ -621,9 +597,7 @@ namespace Kanji_Search_v2
 							int count2 = 0;
 							foreach (KanjiEntry l in List_arr)
 							{
-								x = (KanjiEntry)List_arr[count2];
-								y = (KanjiEntry)List_arr[count2];
-								if (y.Strokes == textBox1.Text)
+								if (l.Strokes == textBox1.Text)
 								{
 									KanjiEntry temp_x = new KanjiEntry();
 									temp_x.Char1 = Char_items[count2].SelectSingleNode("Char").InnerText;
@@ -661,9 +635,7 @@ namespace Kanji_Search_v2
 
 							foreach (KanjiEntry l in List_arr)
 							{
-								x = (KanjiEntry)List_arr[count3];
-								y = (KanjiEntry)List_arr[count3];
-								if (y.Radical == result2[1])
+								if (l.Radical == result2[1])
 								{
 									KanjiEntry temp_x = new KanjiEntry();
 									temp_x.Char1 = Char_items[count3].SelectSingleNode("Char").InnerText;
@@ -700,16 +672,12 @@ namespace Kanji_Search_v2
 								int count = 0;
 								foreach (KanjiEntry l in List_arr)
 								{
-									x = (KanjiEntry)List_arr[count];
-									y = (KanjiEntry)List_arr[count];
-									z = y.Onreading.ToLower();
+									z = l.Onreading.ToLower();
 									string[] result;
 									result = z.Split(charSeparators);
 
 									foreach (string r in result)
 									{
-										string ztring = r;
-
 										if (z.Contains(charsearch))
 										{
 											KanjiEntry temp_x = new KanjiEntry();
@@ -751,16 +719,12 @@ namespace Kanji_Search_v2
 								int count = 0;
 								foreach (KanjiEntry l in List_arr)
 								{
-									x = (KanjiEntry)List_arr[count];
-									y = (KanjiEntry)List_arr[count];
-									z = y.Kunreading.ToLower();
+									z = l.Kunreading.ToLower();
 									string[] result;
 									result = z.Split(charSeparators);
 
 									foreach (string r in result)
 									{
-										string ztring = r;
-
 										if (z.Contains(charsearch))
 										{
 											KanjiEntry temp_x = new KanjiEntry();
@@ -802,7 +766,6 @@ namespace Kanji_Search_v2
 							foreach (KanjiEntry l in List_arr)
 							{
 								x = new KanjiEntry();
-								y = (KanjiEntry)List_arr[count];
 								x.Char1 = Char_items[count].SelectSingleNode("Char").InnerText;
 								x.Char2 = convert(Char_items[count].SelectSingleNode("Char").InnerText);
 								x.Strokes = Char_items[count].SelectSingleNode("Strokes").InnerText;
@@ -832,7 +795,6 @@ namespace Kanji_Search_v2
 								foreach (KanjiEntry l in List_arr_katakana)
 								{
 									x = new KanjiEntry();
-									y = (KanjiEntry)List_arr_katakana[count];
 									x.Char1 = Char_items_katakana[count].SelectSingleNode("Char").InnerText;
 									x.Char2 = convert(Char_items_katakana[count].SelectSingleNode("Char").InnerText);
 									x.Strokes = Char_items_katakana[count].SelectSingleNode("Strokes").InnerText;
@@ -861,7 +823,6 @@ namespace Kanji_Search_v2
 								foreach (KanjiEntry l in List_arr_hiragana)
 								{
 									x = new KanjiEntry();
-									y = (KanjiEntry)List_arr_hiragana[count];
 									x.Char1 = Char_items_hiragana[count].SelectSingleNode("Char").InnerText;
 									x.Char2 = convert(Char_items_hiragana[count].SelectSingleNode("Char").InnerText);
 									x.Strokes = Char_items_hiragana[count].SelectSingleNode("Strokes").InnerText;
