@@ -165,7 +165,7 @@ namespace Kanji_Search_v2
 		/// </summary>
 		private string convertsign(string signX)
 		{
-			string found = "";
+			string romaji = "";
 			if (signX == "")
 			{
 				//do nothing..
@@ -183,7 +183,7 @@ namespace Kanji_Search_v2
 					if (keycode == 32)
 					{
 						FOUND = true;
-						found = found + " ";
+						romaji = romaji + " ";
 					}
 
 					int countx=0;
@@ -194,7 +194,7 @@ namespace Kanji_Search_v2
 					{
 						if (x.Char1 == keycode.ToString())
 						{
-							found = found + Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;		
+							romaji = romaji + Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;		
 					
 							FOUND = true;
 							break;
@@ -216,7 +216,7 @@ namespace Kanji_Search_v2
 						{
 							if (x.Char1 == keycode.ToString())
 							{
-								found = found + Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;								
+								romaji = romaji + Char_items_hiragana[countx].SelectSingleNode("Meaning").InnerText;								
 						
 								FOUND = true;
 								break;
@@ -230,7 +230,7 @@ namespace Kanji_Search_v2
 						}
 						else
 						{
-							found = found + "?";
+							romaji = romaji + "?";
 							count ++;
 				
 						}
@@ -243,7 +243,7 @@ namespace Kanji_Search_v2
 				}
 			}
 
-			return found;
+			return romaji;
 		}
 
 		/// <summary>
@@ -266,10 +266,10 @@ namespace Kanji_Search_v2
 					Temp_arr.Clear();
 					xmldoc = new XmlDocument();
 
-					int man=0;
+					int db_missing=0;
 					// The first Load only checks that the file exists. On FileNotFoundException
-					// the form is closed and man stays 1, so the loading below is skipped. Other
-					// load errors are not caught here.
+					// the form is closed and db_missing stays 1, so the loading below is skipped.
+					// Other load errors are not caught here.
 					try
 					{
 						XmlTextReader xmlReader = new XmlTextReader("lib.xml");
@@ -278,17 +278,17 @@ namespace Kanji_Search_v2
 						xmlReader.XmlResolver = null;
 						xmldoc.Load(xmlReader);
 						xmlReader.Close();
-						man = 0;
+						db_missing = 0;
 					}
 					catch (System.IO.FileNotFoundException)
 					{
 						MessageBox.Show("Couldn't find the database.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						Close();
-						man = 1;
+						db_missing = 1;
 
 					}
 
-					if (man != 0)
+					if (db_missing != 0)
 					{
 						//do nothing ..
 					}
@@ -628,10 +628,10 @@ namespace Kanji_Search_v2
 						case 3:
 						{
 							int count3 = 0;
-							string cbox1info = comboBox2.Text;
+							string cbox2info = comboBox2.Text;
 							char[] separators = new char[] { '(', ')' };
 							string[] result2;
-							result2 = cbox1info.Split(separators);
+							result2 = cbox2info.Split(separators);
 
 							foreach (KanjiEntry l in List_arr)
 							{
@@ -868,8 +868,8 @@ namespace Kanji_Search_v2
 
 			XmlDocument xmdoc = new XmlDocument();
 			XmlNodeList Look_item = null;
-			XmlNodeList item1 = null;
-			XmlNodeList item2 = null;
+			XmlNodeList hiragana_items = null;
+			XmlNodeList katakana_items = null;
 			string version="";
 			xmdoc = new XmlDocument();
 			XmlTextReader xmlReader = new XmlTextReader("lib.xml");
@@ -884,14 +884,14 @@ namespace Kanji_Search_v2
 			version = Look_item[0].SelectSingleNode("versionnumber").InnerText;
 			DB_About_textbox.Text+= "Comments :" + Look_item[0].SelectSingleNode("comments").InnerText + "\n";
 			Look_item = xmdoc.SelectNodes("rss/root/item");
-			item1 = xmdoc.SelectNodes("rss/hiragana_root/item");
-			item2 = xmdoc.SelectNodes("rss/katakana_root/item");
+			hiragana_items = xmdoc.SelectNodes("rss/hiragana_root/item");
+			katakana_items = xmdoc.SelectNodes("rss/katakana_root/item");
 
-			int total = Look_item.Count + item1.Count + item2.Count;
+			int total = Look_item.Count + hiragana_items.Count + katakana_items.Count;
 			DB_About_textbox.Text+= "Total Signs In DB : "+ total.ToString();
 			Look_item = null;
-			item1 = null;
-			item2 = null;
+			hiragana_items = null;
+			katakana_items = null;
 			return "0";
 		}
 
