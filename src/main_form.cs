@@ -871,7 +871,6 @@ namespace Kanji_Search_v2
 			XmlNodeList hiragana_items = null;
 			XmlNodeList katakana_items = null;
 			string version="";
-			xmdoc = new XmlDocument();
 			XmlTextReader xmlReader = new XmlTextReader("lib.xml");
 			xmlReader.XmlResolver = null;
 			xmdoc.Load(xmlReader);
