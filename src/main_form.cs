@@ -509,7 +509,6 @@ namespace Kanji_Search_v2
 								int count3=0;
 								foreach (KanjiEntry l in List_arr_hiragana)
 								{
-
 									if ((l.Char1 == keycode.ToString()))
 									{
 		
